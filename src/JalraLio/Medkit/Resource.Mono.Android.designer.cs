@@ -1,0 +1,4 @@
+namespace JalraLio.Medkit {
+	public class Resource : global::_Microsoft.Android.Resource.Designer.Resource {
+	}
+}
