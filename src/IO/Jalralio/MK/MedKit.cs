@@ -50,7 +50,7 @@ namespace IO.Jalralio.MK {
 		/// <summary>
 		/// Null when the Java getter returns null.
 		/// </summary>
-		public MedKitConnector? Connector {
+		public unsafe MedKitConnector? Connector {
 			[Register ("getConnector", "()Lio/jalralio/medkit/MedKitConnector;", "")]
 			get {
 				const string __id = "getConnector.()Lio/jalralio/medkit/MedKitConnector;";
@@ -59,7 +59,7 @@ namespace IO.Jalralio.MK {
 			}
 		}
 
-		public bool IsInitialized {
+		public unsafe bool IsInitialized {
 			[Register ("isInitialized", "()Z", "")]
 			get {
 				const string __id = "isInitialized.()Z";
@@ -73,7 +73,7 @@ namespace IO.Jalralio.MK {
 		/// reference runs the base Dispose instead.
 		/// </summary>
 		[Register ("dispose", "()V", "")]
-		public new void Dispose ()
+		public new unsafe void Dispose ()
 		{
 			const string __id = "dispose.()V";
 			_members.InstanceMethods.InvokeNonvirtualVoidMethod (__id, this, null);
