@@ -31,3 +31,25 @@ namespace StandIn.Android {
 	[JavaClass ("android/app/Application")]
 	public class JApplication : JContext { }
 }
+
+namespace Android.Bluetooth {
+	/// <summary>A remote Bluetooth device seen by the phone's radio.</summary>
+	[Register ("android/bluetooth/BluetoothDevice", DoNotGenerateAcw = true)]
+	public sealed partial class BluetoothDevice : Java.Lang.Object {
+		internal BluetoothDevice (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
+		public string? Address => (string?) JavaVM.Call (JavaVM.Deref (Handle), "getAddress");
+		public string? Name => (string?) JavaVM.Call (JavaVM.Deref (Handle), "getName");
+	}
+}
+
+namespace StandIn.Android {
+	/// <summary>The Java side of a remote device: a peripheral of the simulated radio.</summary>
+	[JavaClass ("android/bluetooth/BluetoothDevice")]
+	public sealed class AndroidDevice (Peripheral peripheral) {
+		public Peripheral Peripheral => peripheral;
+		public string getAddress () => peripheral.Address;
+		public string? getName () => peripheral.Name;
+		public override string ToString () => peripheral.Address;
+	}
+}

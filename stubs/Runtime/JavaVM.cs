@@ -257,6 +257,10 @@ public static class JavaVM {
 			return Equals (target, args [0]);
 		case ("hashCode", 0):
 			return target.GetHashCode ();
+		case ("size", 0) when target is System.Collections.ICollection c:
+			return c.Count;
+		case ("get", 1) when target is System.Collections.IList l:
+			return l [Convert.ToInt32 (args [0])];
 		case ("getClass", 0):
 			return new JClass (ClassName (target));
 		case ("intValue" or "longValue" or "booleanValue" or "shortValue" or "byteValue" or "doubleValue" or "floatValue", 0) when target is IConvertible:
