@@ -95,7 +95,7 @@ public static class JavaVM {
 		lock (gate) {
 			if (!peers.TryGetValue (handle, out var list))
 				peers [handle] = list = new ();
-			if (!list.Contains (peer))
+			if (!list.Any (p => ReferenceEquals (p, peer)))
 				list.Add (peer);
 		}
 	}
