@@ -321,9 +321,10 @@ public static class JavaVM {
 				if (reg == null || reg.Name != name || reg.Signature == null || ParameterKinds (reg.Signature).Count != count)
 					continue;
 				Delegate? handler = null;
-				if (reg.Connector is { } c && c.IndexOf (':') is var colon and > 0) {
-					var owner = Type.GetType (c [(colon + 1)..], throwOnError: true)!;
-					var getter = owner.GetMethod (c [..colon], BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)!;
+				// A class's connector names a handler of its own type; an interface's names "handler:Type, Assembly".
+				if (reg.Connector is { Length: > 0 } c && c.IndexOf (':') is var colon) {
+					var owner = colon > 0 ? Type.GetType (c [(colon + 1)..], throwOnError: true)! : t;
+					var getter = owner.GetMethod (colon > 0 ? c [..colon] : c, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)!;
 					handler = (Delegate) getter.Invoke (null, null)!;
 				}
 				return new ManagedMember (m, handler);
