@@ -5,66 +5,6 @@ using Java.Interop;
 
 namespace Com.Juul.Kable {
 
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']"
-	[Register ("com/juul/kable/Advertisement", "", "Com.Juul.Kable.IAdvertisementInvoker")]
-	public interface IAdvertisement : IJavaObject, IJavaPeerable {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='getIdentifier' and count(parameter)=0]"
-		[Register ("getIdentifier", "()Ljava/lang/String;", "GetGetIdentifierHandler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		string? Identifier {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='getManufacturerData' and count(parameter)=0]"
-		[Register ("getManufacturerData", "()Lcom/juul/kable/ManufacturerData;", "GetGetManufacturerDataHandler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		global::Com.Juul.Kable.ManufacturerData? ManufacturerData {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='getName' and count(parameter)=0]"
-		[Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		string? Name {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='getPeripheralName' and count(parameter)=0]"
-		[Register ("getPeripheralName", "()Ljava/lang/String;", "GetGetPeripheralNameHandler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		string? PeripheralName {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='getRssi' and count(parameter)=0]"
-		[Register ("getRssi", "()I", "GetGetRssiHandler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		int Rssi {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='getTxPower' and count(parameter)=0]"
-		[Register ("getTxPower", "()Ljava/lang/Integer;", "GetGetTxPowerHandler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		global::Java.Lang.Integer? TxPower {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='getUuids' and count(parameter)=0]"
-		[Register ("getUuids", "()Ljava/util/List;", "GetGetUuidsHandler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		global::System.Collections.Generic.IList<global::Java.Util.UUID>? Uuids {
-			get;
-		}
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='isConnectable' and count(parameter)=0]"
-		[Register ("isConnectable", "()Ljava/lang/Boolean;", "GetIsConnectableHandler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		global::Java.Lang.Boolean? IsConnectable ();
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='manufacturerData' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("manufacturerData", "(I)[B", "GetInvokeManufacturerData_IHandler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		byte []? InvokeManufacturerData (int p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Advertisement']/method[@name='serviceData' and count(parameter)=1 and parameter[1][@type='java.util.UUID']]"
-		[Register ("serviceData", "(Ljava/util/UUID;)[B", "GetServiceData_Ljava_util_UUID_Handler:Com.Juul.Kable.IAdvertisementInvoker, JalraLio.Medkit.Core.Android")]
-		byte []? ServiceData (global::Java.Util.UUID? uuid);
-
-	}
-
 	/// <summary>
 	/// Java implementations of Advertisement that reach .NET are wrapped in this invoker. Calls go
 	/// through JNI abstract dispatch, so any implementing Java class works.

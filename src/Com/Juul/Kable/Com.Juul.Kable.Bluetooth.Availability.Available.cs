@@ -12,7 +12,7 @@ namespace Com.Juul.Kable {
 						// Available is a Kotlin object with no state, so comparing against this
 						// instance by Java identity rather than by managed reference is the
 						// reliable check.
-						return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Bluetooth.Availability.Available> (_members.StaticFields.GetObjectValue ("INSTANCE.Lcom/juul/kable/Bluetooth$Availability$Available;").Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+						return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Bluetooth.Availability.Available> (_members.StaticFields.GetObjectValue ("INSTANCE.Lcom/juul/kable/Bluetooth$Availability$Available;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					}
 				}
 

@@ -53,7 +53,7 @@ namespace Com.Juul.Kable {
 						var __r = _members.InstanceMethods.StartCreateInstance ("(Lcom/juul/kable/Reason;)V", GetType (), __args);
 						// The handle has to be set before FinishCreateInstance, because that call
 						// runs the Java constructor against this peer.
-						SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+						SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 						_members.InstanceMethods.FinishCreateInstance ("(Lcom/juul/kable/Reason;)V", this, __args);
 					} finally {
 						// Keeps the managed Reason wrapper alive until the JNI call returns, so
@@ -68,7 +68,7 @@ namespace Com.Juul.Kable {
 					get {
 						// Each read crosses JNI and returns a new wrapper; store the value locally
 						// rather than reading it repeatedly.
-						return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Reason> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getReason.()Lcom/juul/kable/Reason;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+						return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Reason> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getReason.()Lcom/juul/kable/Reason;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					}
 				}
 
@@ -78,7 +78,7 @@ namespace Com.Juul.Kable {
 				{
 					// Kotlin data-class destructuring accessor; it returns the same value as
 					// Reason.
-					return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Reason> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("component1.()Lcom/juul/kable/Reason;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+					return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Reason> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("component1.()Lcom/juul/kable/Reason;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 
 				/// <java-name>copy</java-name>
@@ -91,7 +91,7 @@ namespace Com.Juul.Kable {
 						global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 						__args [0] = new global::Java.Interop.JniArgumentValue (reason);
 						var __rm = _members.InstanceMethods.InvokeNonvirtualObjectMethod ("copy.(Lcom/juul/kable/Reason;)Lcom/juul/kable/Bluetooth$Availability$Unavailable;", this, __args);
-						return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Bluetooth.Availability.Unavailable> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+						return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Bluetooth.Availability.Unavailable> (__rm.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					} finally {
 						// Same keep-alive rule as the constructor: reason has to survive until the
 						// native copy call completes.

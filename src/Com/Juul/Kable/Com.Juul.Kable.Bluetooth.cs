@@ -10,7 +10,7 @@ namespace Com.Juul.Kable {
 			// local reference; Transfer hands ownership of that reference to the wrapper, so the
 			// caller must not release it separately.
 			get {
-				return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Bluetooth> (_members.StaticFields.GetObjectValue ("INSTANCE.Lcom/juul/kable/Bluetooth;").Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+				return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Bluetooth> (_members.StaticFields.GetObjectValue ("INSTANCE.Lcom/juul/kable/Bluetooth;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
@@ -63,7 +63,7 @@ namespace Com.Juul.Kable {
 			// Calls nonvirtually because the class is sealed, which skips virtual dispatch. The
 			// returned Flow is only wrapped here; nothing is collected until a coroutine collector
 			// subscribes to it.
-			return global::Java.Lang.Object.GetObject<global::Xamarin.KotlinX.Coroutines.Flow.IFlow> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getAvailability.()Lkotlinx/coroutines/flow/Flow;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+			return global::Java.Lang.Object.GetObject<global::Xamarin.KotlinX.Coroutines.Flow.IFlow> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("getAvailability.()Lkotlinx/coroutines/flow/Flow;", this, null).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 		}
 
 		/// <java-name>com/juul/kable/Bluetooth$Availability</java-name>
@@ -144,7 +144,7 @@ namespace Com.Juul.Kable {
 				get {
 					// Same singleton pattern as Bluetooth.Instance: each read yields a new wrapper
 					// over an owned local reference to the one Java object.
-					return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Bluetooth.BaseUuid> (_members.StaticFields.GetObjectValue ("INSTANCE.Lcom/juul/kable/Bluetooth$BaseUuid;").Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+					return global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.Bluetooth.BaseUuid> (_members.StaticFields.GetObjectValue ("INSTANCE.Lcom/juul/kable/Bluetooth$BaseUuid;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 				}
 			}
 
@@ -186,7 +186,7 @@ namespace Com.Juul.Kable {
 				__args [0] = new global::Java.Interop.JniArgumentValue (shortUuid);
 				// The int overload maps to Java's plus(I). Passing a long selects plus(J) instead,
 				// so the C# argument type decides which Java method runs.
-				return global::Java.Lang.Object.GetObject<global::Java.Util.UUID> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("plus.(I)Ljava/util/UUID;", this, __args).Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+				return global::Java.Lang.Object.GetObject<global::Java.Util.UUID> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("plus.(I)Ljava/util/UUID;", this, __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 
 			/// <java-name>plus</java-name>
@@ -197,7 +197,7 @@ namespace Com.Juul.Kable {
 				// jlong, so it is not narrowed to int.
 				global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 				__args [0] = new global::Java.Interop.JniArgumentValue (shortUuid);
-				return global::Java.Lang.Object.GetObject<global::Java.Util.UUID> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("plus.(J)Ljava/util/UUID;", this, __args).Handle, global::Android.Runtime.JniHandleOwnership.Transfer);
+				return global::Java.Lang.Object.GetObject<global::Java.Util.UUID> (_members.InstanceMethods.InvokeNonvirtualObjectMethod ("plus.(J)Ljava/util/UUID;", this, __args).Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 			}
 		}
 	}

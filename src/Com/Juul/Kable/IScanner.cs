@@ -6,11 +6,17 @@ using Java.Interop;
 namespace Com.Juul.Kable {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.juul.kable']/interface[@name='Scanner']"
 	[Register ("com/juul/kable/Scanner", "", "Com.Juul.Kable.IScannerInvoker")]
-	internal interface IScanner : global::Android.Runtime.IJavaObject, global::System.IDisposable {
+	[global::Java.Interop.JavaTypeParameters (new string [] {"T extends com.juul.kable.Advertisement"})]
+	public interface IScanner : IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Scanner']/method[@name='getAdvertisements' and count(parameter)=0]"
-		[Register ("getAdvertisements", "()Lkotlinx/coroutines/flow/Flow;", "GetGetAdvertisementsHandler:Com.Juul.Kable.IScannerInvoker, JalraLio.Medkit.Core.Android", ReturnUnsafe=true)]
-		global::Xamarin.KotlinX.Coroutines.Flow.IFlow? Advertisements { get; }
+		global::Xamarin.KotlinX.Coroutines.Flow.IFlow Advertisements {
+			// Returns an untyped IFlow. The Java type parameter T, which extends Advertisement, is
+			// erased, so consumers cast each emitted item themselves.
+			[Register ("getAdvertisements", "()Lkotlinx/coroutines/flow/Flow;", "GetGetAdvertisementsHandler:Com.Juul.Kable.IScannerInvoker, JalraLio.Medkit.Core.Android")]
+			get;
+		}
+
 	}
 
 	/// <summary>
@@ -51,7 +57,7 @@ namespace Com.Juul.Kable {
 		/// </summary>
 		static IntPtr n_GetAdvertisements (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.IScanner> (jnienv, native__this, JniHandleOwnership.DoNothing)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.IScanner> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.Advertisements);
 		}
 #pragma warning restore 0169

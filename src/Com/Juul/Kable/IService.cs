@@ -6,11 +6,16 @@ using Java.Interop;
 namespace Com.Juul.Kable {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.juul.kable']/interface[@name='Service']"
 	[Register ("com/juul/kable/Service", "", "Com.Juul.Kable.IServiceInvoker")]
-	internal interface IService : global::Android.Runtime.IJavaObject {
+	public interface IService : IJavaObject, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable']/interface[@name='Service']/method[@name='getServiceUuid' and count(parameter)=0]"
-		[Register ("getServiceUuid", "()Ljava/util/UUID;", "GetGetServiceUuidHandler:Com.Juul.Kable.IServiceInvoker, JalraLio.Medkit.Core.Android", ReturnUnsafe=true)]
-		global::Java.Util.UUID? ServiceUuid { get; }
+		global::Java.Util.UUID? ServiceUuid {
+			// Nullable on the .NET side, so callers must handle a missing UUID before comparing
+			// services.
+			[Register ("getServiceUuid", "()Ljava/util/UUID;", "GetGetServiceUuidHandler:Com.Juul.Kable.IServiceInvoker, JalraLio.Medkit.Core.Android")]
+			get;
+		}
+
 	}
 
 	/// <summary>
@@ -50,7 +55,7 @@ namespace Com.Juul.Kable {
 		/// </summary>
 		static IntPtr n_GetServiceUuid (IntPtr jnienv, IntPtr native__this)
 		{
-			var __this = global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.IService> (jnienv, native__this, JniHandleOwnership.DoNothing)!;
+			var __this = global::Java.Lang.Object.GetObject<global::Com.Juul.Kable.IService> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
 			return JNIEnv.ToLocalJniHandle (__this.ServiceUuid);
 		}
 #pragma warning restore 0169
