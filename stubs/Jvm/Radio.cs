@@ -37,6 +37,8 @@ public sealed class Peripheral {
 	/// <summary>The name of a registered device model, such as OmronEvolv.</summary>
 	public string? Model { get; set; }
 	public bool Bonded { get; set; }
+	/// <summary>Classic, LowEnergy, DualMode or Unknown.</summary>
+	public string Type { get; set; } = "LowEnergy";
 	public bool Connectable { get; set; } = true;
 	public List<string> Services { get; set; } = new ();
 	/// <summary>Service UUID to hex bytes.</summary>

@@ -31,7 +31,7 @@ public sealed class WriteType : global::Java.Lang.Enum {
 	internal WriteType (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 	{}
 
-	public static global::Kotlin.Enums.IEnumEntries Entries {
+	public static unsafe global::Kotlin.Enums.IEnumEntries Entries {
 		[global::Android.Runtime.Register ("getEntries", "()Lkotlin/enums/EnumEntries;", "")]
 		get {
 			// Each id is the Java member name, a dot, then its JNI signature. Both must match the

@@ -25,7 +25,7 @@ public sealed class AndroidLogMessage : global::Java.Lang.Object {
 	internal AndroidLogMessage (nint javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 	{}
 
-	public static string LOG_INDENT {
+	public static unsafe string LOG_INDENT {
 		[global::Android.Runtime.Register ("getLOG_INDENT", "()Ljava/lang/String;", "")]
 		get {
 			// The value is read from Java on every access and never cached. GetString takes over

@@ -28,7 +28,7 @@ public sealed class HexKt : global::Java.Lang.Object {
 	{}
 
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.juul.kable.logs']/class[@name='HexKt']/method[@name='getHex' and count(parameter)=0]"
-	public static global::Com.Juul.Kable.Logs.Logging.IDataProcessor Hex {
+	public static unsafe global::Com.Juul.Kable.Logs.Logging.IDataProcessor Hex {
 		// The result is asserted non-null with !, unlike InvokeHex, whose result may be null. Each
 		// get crosses JNI again.
 		[global::Android.Runtime.Register ("getHex", "()Lcom/juul/kable/logs/Logging$DataProcessor;", "")]
