@@ -8,7 +8,6 @@ using StandIn;
 namespace Android.OS {
 	public enum ParcelableWriteFlags {
 		None = 0,
-		ReturnValue = 1,
 	}
 
 	[Register ("android/os/Parcelable", DoNotGenerateAcw = true)]

@@ -36,7 +36,6 @@ public sealed class Bluetooth {
 [JavaClass ("com/juul/kable/Bluetooth$Availability$Available")]
 public sealed class Available {
 	public static readonly Available INSTANCE = new ();
-	public override string ToString () => "Available";
 }
 
 /// <summary>A Kotlin data class: getReason is its property; equals and hashCode come from the record.</summary>
@@ -47,12 +46,14 @@ public sealed record Unavailable (JEnum Reason) {
 	public override string ToString () => $"Unavailable(reason={Reason})";
 }
 
-/// <summary>The Bluetooth base UUID 00000000-0000-1000-8000-00805F9B34FB; plus puts a 16- or 32-bit id in its first 32 bits.</summary>
+/// <summary>
+/// The Bluetooth base UUID 00000000-0000-1000-8000-00805F9B34FB; plus puts a 16- or 32-bit id in
+/// its first 32 bits. One method serves plus(I) and plus(J): an int id widens to the same bits.
+/// </summary>
 [JavaClass ("com/juul/kable/Bluetooth$BaseUuid")]
 public sealed class BaseUuid {
 	public static readonly BaseUuid INSTANCE = new ();
 
-	public JUuid plus (int shortUuid) => plus ((long) (uint) shortUuid);
 	public JUuid plus (long shortUuid) => JUuid.Of (0x1000 + ((ulong) shortUuid << 32), 0x8000_0080_5F9B_34FB);
 }
 
