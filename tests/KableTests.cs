@@ -278,7 +278,7 @@ public class KableTests {
 		Func<int, bool>[] tests = [ProfileKt.GetBroadcast, ProfileKt.GetRead, ProfileKt.GetWriteWithoutResponse, ProfileKt.GetWrite,
 			ProfileKt.GetNotify, ProfileKt.GetIndicate, ProfileKt.GetSignedWrite, ProfileKt.GetExtendedProperties];
 		Assert.Equal ([false, true, false, false, true, false, false, true], tests.Select (t => t (properties.Value)));
-		Assert.Equal ([1, 2, 4, 8, 16, 32, 64, 128], tests.Select ((t, i) => Enumerable.Range (0, 8).Sum (b => t (1 << b) ? 1 << b : 0)));
+		Assert.Equal ([1, 2, 4, 8, 16, 32, 64, 128], tests.Select (t => Enumerable.Range (0, 8).Sum (b => t (1 << b) ? 1 << b : 0)));
 		Assert.Equal ([1, 2, 4, 8, 16, 32, 64, 128], new [] { ProfileKt.Broadcast, ProfileKt.Read, ProfileKt.WriteWithoutResponse, ProfileKt.Write,
 			ProfileKt.Notify, ProfileKt.Indicate, ProfileKt.SignedWrite, ProfileKt.ExtendedProperties });
 		Assert.Equal ((ProfileKt.Write, ProfileKt.WriteWithoutResponse), (ProfileKt.GetProperties (WriteType.WithResponse), ProfileKt.GetProperties (WriteType.WithoutResponse)));
