@@ -50,6 +50,12 @@ public class KableTests {
 		return Kotlin.Unit.Instance;
 	});
 
+	/// <summary>A data processor written in C#, reached from the Java side through its connector.</summary>
+	sealed class Processor : Java.Lang.Object, Logging.IDataProcessor {
+		public string? Process (byte[]? data, Logging.IDataProcessor.Operation? operation, Java.Util.UUID? service, Java.Util.UUID? characteristic, Java.Util.UUID? descriptor) =>
+			$"{operation?.Name ()} {data?.Length} bytes";
+	}
+
 	sealed class Continuation : Java.Lang.Object, IContinuation {
 		public void ResumeWith (Java.Lang.Object result) { }
 	}
@@ -340,6 +346,9 @@ public class KableTests {
 		engine.Lines.Clear ();
 		Run (l => l.SetLevel (Logging.Level.Events));
 		Assert.Equal ($"D Kable/Peripheral {Address} write\n  service: {Service}\n  characteristic: {Measurement}\n  writeType: WithResponse", engine.Lines [1]);
+		engine.Lines.Clear ();
+		Run (l => { l.SetLevel (Logging.Level.Data); l.SetFormat (Logging.Format.Compact); l.Data = new Processor (); });
+		Assert.EndsWith ("data=Write 2 bytes)", engine.Lines [1]);
 		engine.Lines.Clear ();
 		Run (l => { });
 		Assert.Empty (engine.Lines);

@@ -323,7 +323,7 @@ public static class JavaVM {
 				Delegate? handler = null;
 				// A class's connector names a handler of its own type; an interface's names "handler:Type, Assembly".
 				if (reg.Connector is { Length: > 0 } c && c.IndexOf (':') is var colon) {
-					var owner = colon > 0 ? Type.GetType (c [(colon + 1)..], throwOnError: true)! : t;
+					var owner = colon > 0 ? Type.GetType (c [(colon + 1)..].Replace ('/', '+'), throwOnError: true)! : t;
 					var getter = owner.GetMethod (colon > 0 ? c [..colon] : c, BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Static)!;
 					handler = (Delegate) getter.Invoke (null, null)!;
 				}
@@ -418,7 +418,7 @@ public static class JavaVM {
 		if (!type.IsInterface && !type.IsAbstract)
 			return type;
 		var reg = type.GetCustomAttribute<RegisterAttribute> (false);
-		var name = reg?.InvokerTypeName ?? type.FullName + "Invoker";
+		var name = reg?.InvokerTypeName?.Replace ('/', '+') ?? type.FullName + "Invoker";
 		return type.Assembly.GetType (name) ?? type.Assembly.GetType (type.FullName + "Invoker")
 			?? throw new InvalidCastException ($"No invoker for {type.FullName}");
 	}
