@@ -2,6 +2,9 @@ using IO.Jalralio.MK;
 using IO.Jalralio.MK.Api.Utils;
 using Xunit;
 
+// The kit, the radio, the global logger and standard output are shared by every test: one at a time.
+[assembly: CollectionBehavior (DisableTestParallelization = true)]
+
 namespace JalraLio.Medkit.Tests;
 
 /// <summary>MedKit is one singleton, so the tests that start it run one at a time.</summary>
