@@ -33,7 +33,22 @@ namespace IO.Jalralio.MK.Api.Models
 		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType => _members_io_jalralio_medkit_api_models_PrepareAbility.ManagedPeerType;
 
-		public IPrepareAbilityInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		public static IPrepareAbility? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IPrepareAbility> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			// Rejecting a foreign handle before the base constructor runs keeps a peer from ever
+			// wrapping an object that lacks these methods.
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "io.jalralio.medkit.api.models.PrepareAbility"));
+			return handle;
+		}
+
+		public IPrepareAbilityInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 		}
 

@@ -40,7 +40,22 @@ namespace IO.Jalralio.MK.Api.Models
 		[global::System.ComponentModel.EditorBrowsableAttribute (global::System.ComponentModel.EditorBrowsableState.Never)]
 		protected override global::System.Type ThresholdType => _members_io_jalralio_medkit_api_models_StreamedDefaultLoadAbility.ManagedPeerType;
 
-		public IStreamedDefaultLoadAbilityInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		public static IStreamedDefaultLoadAbility? GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IStreamedDefaultLoadAbility> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			// Checking before the base constructor runs means a handle of the wrong type never
+			// becomes a live peer.
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "io.jalralio.medkit.api.models.StreamedDefaultLoadAbility"));
+			return handle;
+		}
+
+		public IStreamedDefaultLoadAbilityInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
 		{
 		}
 

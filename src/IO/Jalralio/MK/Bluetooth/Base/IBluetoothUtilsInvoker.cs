@@ -38,10 +38,29 @@ namespace IO.Jalralio.MK.Bluetooth.Base {
 		}
 
 		/// <summary>
+		/// Unlike the other invokers this GetObject is declared non-nullable, though the shown body
+		/// adds no null check.
+		/// </summary>
+		public static IBluetoothUtils GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IBluetoothUtils> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			// Rejects handles whose objects do not implement IBluetoothUtils before the base
+			// constructor wraps them.
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "io.jalralio.medkit.bluetooth.base.IBluetoothUtils"));
+			return handle;
+		}
+
+		/// <summary>
 		/// Wraps a Java object known only through the interface, so managed code can call the
 		/// interface members on it.
 		/// </summary>
-		public IBluetoothUtilsInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (handle, transfer) {}
+		public IBluetoothUtilsInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer) {}
 
 		/// <summary>
 		/// Holds the marshalling delegate once it is built, so each method creates one delegate and
