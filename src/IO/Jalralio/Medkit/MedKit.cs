@@ -81,7 +81,7 @@ namespace IO.Jalralio.Medkit {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='io.jalralio.medkit']/class[@name='MedKit']/method[@name='init' and count(parameter)=1 and parameter[1][@type='io.jalralio.medkit.api.utils.PlatformConfig']]"
 		[Register ("init", "(Lio/jalralio/medkit/api/utils/PlatformConfig;)V", "")]
-		public unsafe void Init (global::IO.Jalralio.Medkit.Api.Utils.PlatformConfig? platformConfig)
+		public unsafe void Init (global::IO.Jalralio.MK.Api.Utils.PlatformConfig? platformConfig)
 		{
 			const string __id = "init.(Lio/jalralio/medkit/api/utils/PlatformConfig;)V";
 			try {

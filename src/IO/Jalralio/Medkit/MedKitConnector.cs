@@ -84,7 +84,7 @@ namespace IO.Jalralio.Medkit {
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='io.jalralio.medkit']/class[@name='MedKitConnector']/constructor[@name='MedKitConnector' and count(parameter)=1 and parameter[1][@type='io.jalralio.medkit.bluetooth.BluetoothManager']]"
 		[Register (".ctor", "(Lio/jalralio/medkit/bluetooth/BluetoothManager;)V", "")]
-		public unsafe MedKitConnector (global::IO.Jalralio.Medkit.Bluetooth.BluetoothManager? bluetoothManager) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe MedKitConnector (global::IO.Jalralio.MK.Bluetooth.BluetoothManager? bluetoothManager) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// JNI constructor signature; it has to match the Java constructor that takes a
 			// BluetoothManager.
