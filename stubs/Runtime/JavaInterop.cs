@@ -155,6 +155,7 @@ namespace Java.Interop {
 		public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Wrap (() => Abstract (id, self, args));
 		public bool InvokeAbstractBooleanMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Value<bool> (() => Abstract (id, self, args));
 		public int InvokeAbstractInt32Method (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Value<int> (() => Abstract (id, self, args));
+		public long InvokeAbstractInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Value<long> (() => Abstract (id, self, args));
 	}
 
 	public sealed unsafe class JniStaticMethods {

@@ -115,6 +115,17 @@ namespace IO.Jalralio.MK.Api.Models {
 			}
 		}
 
+		/// <summary>
+		/// Each read fetches the Kotlin static field Companion over JNI; the property is named
+		/// CompanionStatic because the nested Companion class already takes that name.
+		/// </summary>
+		[global::Android.Runtime.Register ("Companion")]
+		public static global::IO.Jalralio.MK.Api.Models.ExternalDevice.Companion CompanionStatic {
+			get {
+				return global::Java.Lang.Object.GetObject<global::IO.Jalralio.MK.Api.Models.ExternalDevice.Companion> (_members.StaticFields.GetObjectValue ("Companion.Lio/jalralio/medkit/api/models/ExternalDevice$Companion;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+			}
+		}
+
 		public unsafe string? Address {
 			[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("Trimming", "IL2026:RequiresUnreferencedCode", Justification = "The native Android code manages the preserved members.")]
 			[global::Android.Runtime.Register ("getAddress", "()Ljava/lang/String;", "")]

@@ -132,6 +132,17 @@ public sealed class UrineStripAnalysis : global::IO.Jalralio.MK.Api.Models.Analy
 		}
 	}
 
+	/// <summary>
+	/// Each read fetches the Kotlin static field Companion over JNI; the property is named
+	/// CompanionStatic because the nested Companion class already takes that name.
+	/// </summary>
+	[global::Android.Runtime.Register ("Companion")]
+	public static global::IO.Jalralio.MK.Api.Models.Analyzes.UrineStripAnalysis.Companion CompanionStatic {
+		get {
+			return global::Java.Lang.Object.GetObject<global::IO.Jalralio.MK.Api.Models.Analyzes.UrineStripAnalysis.Companion> (_members.StaticFields.GetObjectValue ("Companion.Lio/jalralio/medkit/api/models/analyzes/UrineStripAnalysis$Companion;").Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef)!;
+		}
+	}
+
 	// Metadata.xml XPath field reference: path="/api/package[@name='io.jalralio.medkit.api.models.analyzes']/class[@name='UrineStripAnalysis']/field[@name='AscorbicAcid']"
 	public unsafe string? AscorbicAcid {
 		// The string getters all follow one pattern: a nonvirtual call on the Java getter, then
