@@ -21,8 +21,10 @@ public sealed record BluetoothStatus (bool IsAvailable, bool IsEnabled) : IKotli
 
 /// <summary>The flows are cold: each collect reads the radio then.</summary>
 [JavaClass ("io/jalralio/medkit/bluetooth/base/BluetoothUtils")]
-public sealed class BluetoothUtils (JContext context) : IBluetoothUtils {
+public sealed class BluetoothUtils : IBluetoothUtils {
 	volatile bool discovering;
+
+	public BluetoothUtils (JContext context) { }
 
 	static Radio Radio => Radio.Current;
 
