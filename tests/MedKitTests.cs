@@ -337,6 +337,8 @@ public class MedKitTests : IDisposable {
 		var missing = Run (connector, Omron, d => d.JavaCast<IManualMeasureAbility> ()!.StartMeasure ());
 		Assert.Null (missing.Result);
 		Assert.Contains ("InvalidCastException", missing.Error);
+		Assert.Contains ("AbstractMethodError: OmronEvolv has no ManualMeasureAbility",
+			Run (connector, Omron, d => JObject.GetObject<IManualMeasureAbility> (d.Handle, JniHandleOwnership.DoNotTransfer)!.StartMeasure ()).Error);
 		Assert.Contains ("IOException: Cannot connect to " + Microlife, Run (connector, Microlife, d => d.JavaCast<IDefaultConnection> ()!.Connect ()).Error);
 		Assert.Contains ("No device with address", Run (connector, "11:22:33:44:55:66", d => throw new InvalidOperationException ()).Error);
 		Assert.Contains ("getCommand returned no command", Run (connector, Ascensia, d => null).Error);

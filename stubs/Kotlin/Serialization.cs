@@ -13,9 +13,7 @@ namespace KotlinX.Serialization {
 }
 
 namespace StandIn.Kotlin {
-	/// <summary>The serializer of a serializable class, named by its serial name.</summary>
+	/// <summary>The serializer of a serializable class.</summary>
 	[JavaClass ("kotlinx/serialization/KSerializer")]
-	public sealed class KSerializer (string serialName) {
-		public override string ToString () => serialName;
-	}
+	public sealed class KSerializer { }
 }

@@ -47,26 +47,23 @@ public static class KotlinData {
 		return false;
 	}
 
-	/// <summary>Java's toString of a value: maps and lists show their items.</summary>
+	/// <summary>Java's toString of a value: a map shows its entries.</summary>
 	static string Text (object? value) => value switch {
 		null => "null",
 		IDictionary map => "{" + string.Join (", ", map.Keys.Cast<object> ().Select (k => $"{Text (k)}={Text (map [k])}")) + "}",
-		IList list and not Array => "[" + string.Join (", ", list.Cast<object?> ().Select (Text)) + "]",
 		_ => (string) JavaVM.Call (value, "toString")!,
 	};
 
-	/// <summary>Java's equals: maps and lists compare their items.</summary>
+	/// <summary>Java's equals: maps compare their entries.</summary>
 	static bool Same (object? a, object? b) => (a, b) switch {
 		(null, _) or (_, null) => a == b,
 		(IDictionary x, IDictionary y) => x.Count == y.Count && x.Keys.Cast<object> ().All (k => y.Contains (k) && Same (x [k], y [k])),
-		(IList x, IList y) when a is not Array => x.Count == y.Count && x.Cast<object?> ().Zip (y.Cast<object?> ()).All (p => Same (p.First, p.Second)),
 		_ => (bool) JavaVM.Call (a, "equals", b)!,
 	};
 
 	static int Hash (object? value) => value switch {
 		null => 0,
 		IDictionary map => map.Keys.Cast<object> ().Aggregate (0, (h, k) => unchecked (h + (Hash (k) ^ Hash (map [k])))),
-		IList list and not Array => list.Cast<object?> ().Aggregate (1, (h, v) => unchecked (h * 31 + Hash (v))),
 		_ => (int) JavaVM.Call (value, "hashCode")!,
 	};
 }

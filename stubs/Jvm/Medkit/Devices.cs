@@ -20,20 +20,19 @@ namespace StandIn.Medkit;
 
 /// <summary>Work that a device ability returns; a connector runs it over its connection to the device.</summary>
 [JavaClass ("io/jalralio/medkit/api/utils/BaseCommand")]
-public abstract class BaseCommand (MedDevice device, string name) {
+public abstract class BaseCommand (MedDevice device) {
 	public MedDevice Device => device;
 	public abstract object? Run (MedKitConnector connector);
-	public override string ToString () => $"{name}({device.Peripheral.Address})";
 }
 
 [JavaClass ("io/jalralio/medkit/api/utils/Command")]
-public sealed class Command (MedDevice device, string name, Func<MedKitConnector, object?> run) : BaseCommand (device, name) {
+public sealed class Command (MedDevice device, Func<MedKitConnector, object?> run) : BaseCommand (device) {
 	public override object? Run (MedKitConnector connector) => run (connector);
 }
 
 /// <summary>Its result is a flow of the device's analyses, read when collected while the connection stays open.</summary>
 [JavaClass ("io/jalralio/medkit/api/utils/StreamCommand")]
-public sealed class StreamCommand (MedDevice device, string name) : BaseCommand (device, name) {
+public sealed class StreamCommand (MedDevice device) : BaseCommand (device) {
 	public override object? Run (MedKitConnector connector)
 	{
 		connector.Open (Device);
@@ -67,28 +66,28 @@ public abstract class MedDevice (Peripheral peripheral) {
 	T Can<T, TAbility> (Func<T> make) => this is TAbility ? make () :
 		throw new JavaThrowable ($"{GetType ().Name} has no {typeof (TAbility).Name}", null, "java/lang/AbstractMethodError", "java/lang/Error");
 
-	Command Do<TAbility> (string name, Func<object?> run) =>
-		Can<Command, TAbility> (() => new Command (this, name, c => { c.Open (this); return run (); }));
+	Command Do<TAbility> (Func<object?> run) =>
+		Can<Command, TAbility> (() => new Command (this, c => { c.Open (this); return run (); }));
 
-	public Command connect () => Do<DefaultConnection> ("connect", () => DeviceStatus.Of (peripheral, "CONNECTED"));
-	public Command disconnect () => Can<Command, DefaultConnection> (() => new Command (this, "disconnect", c => c.Close (this)));
-	public Command runDefaultLoad () => Do<DefaultLoadAbility> ("runDefaultLoad", Analyses);
-	public StreamCommand runDefaultLoadStreamed () => Can<StreamCommand, StreamedDefaultLoadAbility> (() => new (this, "runDefaultLoadStreamed"));
-	public Command loadAllData () => Do<LoadAllAbility> ("loadAllData", Analyses);
-	public StreamCommand loadAllStreamed () => Can<StreamCommand, LoadAllStreamedAbility> (() => new (this, "loadAllStreamed"));
-	public Command loadLastData () => Do<LoadLastAbility> ("loadLastData", () => Last is { } r ? Analysis.Of (r) : null);
-	public Command deleteAllData () => Do<DeleteAllAbility> ("deleteAllData", () => { peripheral.Readings.Clear (); return KUnit.INSTANCE; });
-	public Command deleteLastData () => Do<DeleteLastAbility> ("deleteLastData", () => { peripheral.Readings.Remove (Last!); return KUnit.INSTANCE; });
-	public Command startMeasure () => Do<ManualMeasureAbility> ("startMeasure", () => { measuring = true; return KUnit.INSTANCE; });
-	public Command stopMeasure () => Do<ManualMeasureAbility> ("stopMeasure", () => {
+	public Command connect () => Do<DefaultConnection> (() => DeviceStatus.Of (peripheral, "CONNECTED"));
+	public Command disconnect () => Can<Command, DefaultConnection> (() => new Command (this, c => c.Close (this)));
+	public Command runDefaultLoad () => Do<DefaultLoadAbility> (Analyses);
+	public StreamCommand runDefaultLoadStreamed () => Can<StreamCommand, StreamedDefaultLoadAbility> (() => new (this));
+	public Command loadAllData () => Do<LoadAllAbility> (Analyses);
+	public StreamCommand loadAllStreamed () => Can<StreamCommand, LoadAllStreamedAbility> (() => new (this));
+	public Command loadLastData () => Do<LoadLastAbility> (() => Last is { } r ? Analysis.Of (r) : null);
+	public Command deleteAllData () => Do<DeleteAllAbility> (() => { peripheral.Readings.Clear (); return KUnit.INSTANCE; });
+	public Command deleteLastData () => Do<DeleteLastAbility> (() => { peripheral.Readings.Remove (Last!); return KUnit.INSTANCE; });
+	public Command startMeasure () => Do<ManualMeasureAbility> (() => { measuring = true; return KUnit.INSTANCE; });
+	public Command stopMeasure () => Do<ManualMeasureAbility> (() => {
 		if (!measuring)
 			throw Errors.State ($"No measurement running on {peripheral.Address}");
 		measuring = false;
 		return KUnit.INSTANCE;
 	});
-	public Command prepare () => Do<PrepareAbility> ("prepare", () => { peripheral.Bonded = true; return KUnit.INSTANCE; });
-	public Command isReady () => Do<PrepareAbility> ("isReady", () => peripheral.Bonded);
-	public Command syncTime () => Do<SyncTimeAbility> ("syncTime", () => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
+	public Command prepare () => Do<PrepareAbility> (() => { peripheral.Bonded = true; return KUnit.INSTANCE; });
+	public Command isReady () => Do<PrepareAbility> (() => peripheral.Bonded);
+	public Command syncTime () => Do<SyncTimeAbility> (() => DateTimeOffset.UtcNow.ToUnixTimeMilliseconds ());
 }
 
 [JavaClass ("io/jalralio/medkit/devices/OmronEvolv")]

@@ -16,15 +16,12 @@ public abstract record Analysis {
 	public const string Sources = "io/jalralio/medkit/api/models/AnalysisSource";
 	public const string Types = "io/jalralio/medkit/api/models/AnalysisType";
 
-	/// <summary>The analysis of a reading stored on a device; an unknown type throws IllegalArgumentException.</summary>
-	public static Analysis Of (Reading reading) => ((JEnum) JavaVM.CallStatic (Types, "valueOf", reading.Type)!).Name switch {
+	/// <summary>The analysis of a reading stored on a device, of a type that the kit's device models measure.</summary>
+	public static Analysis Of (Reading reading) => reading.Type switch {
 		"URINE_STRIP" => UrineStripAnalysis.Of (reading),
-		"BLOOD_ALCOHOL" => new BloodAlcoholAnalysis (reading),
 		"BLOOD_PRESSURE" => new BloodPressureAnalysis (reading),
-		"BODY_WEIGHT" => new BodyWeightAnalysis (reading),
 		"GLUCOMETRY" => new GlucometryAnalysis (reading),
-		"SPO2" => new SpO2Analysis (reading),
-		_ => new TemperatureAnalysis (reading),
+		_ => throw Errors.Argument ($"No analysis of type {reading.Type}"),
 	};
 
 	protected static long Utc (Reading reading) => reading.Time.ToUnixTimeMilliseconds ();
@@ -32,9 +29,6 @@ public abstract record Analysis {
 	protected static JEnum FromDevice => JEnum.Of (Sources, "DEVICE");
 
 	public abstract string toJson ();
-
-	/// <summary>As Java prints an analysis that is not a data class: here, its JSON.</summary>
-	public sealed override string ToString () => toJson ();
 
 	protected static string Json (IEnumerable<KeyValuePair<string, object?>> members) =>
 		JsonSerializer.Serialize (members.ToDictionary (m => m.Key, m => m.Value is JEnum e ? e.Name : m.Value));
@@ -52,12 +46,8 @@ public abstract record FieldsAnalysis (string TypeName, Reading Reading) : Analy
 	}.Concat (Reading.Fields.Select (f => KeyValuePair.Create (f.Key, (object?) f.Value))));
 }
 
-[JavaClass ("io/jalralio/medkit/api/models/analyzes/BloodAlcoholAnalysis")] public sealed record BloodAlcoholAnalysis (Reading R) : FieldsAnalysis ("BLOOD_ALCOHOL", R);
 [JavaClass ("io/jalralio/medkit/api/models/analyzes/BloodPressureAnalysis")] public sealed record BloodPressureAnalysis (Reading R) : FieldsAnalysis ("BLOOD_PRESSURE", R);
-[JavaClass ("io/jalralio/medkit/api/models/analyzes/BodyWeightAnalysis")] public sealed record BodyWeightAnalysis (Reading R) : FieldsAnalysis ("BODY_WEIGHT", R);
 [JavaClass ("io/jalralio/medkit/api/models/analyzes/GlucometryAnalysis")] public sealed record GlucometryAnalysis (Reading R) : FieldsAnalysis ("GLUCOMETRY", R);
-[JavaClass ("io/jalralio/medkit/api/models/analyzes/SpO2Analysis")] public sealed record SpO2Analysis (Reading R) : FieldsAnalysis ("SPO2", R);
-[JavaClass ("io/jalralio/medkit/api/models/analyzes/TemperatureAnalysis")] public sealed record TemperatureAnalysis (Reading R) : FieldsAnalysis ("TEMPERATURE", R);
 
 /// <summary>A urine test strip's results, a Kotlin data class.</summary>
 [JavaClass ("io/jalralio/medkit/api/models/analyzes/UrineStripAnalysis")]
@@ -83,7 +73,7 @@ public sealed record UrineStripAnalysis (long TimeUTC, long TimeLocalOffset, JEn
 
 [JavaClass ("io/jalralio/medkit/api/models/analyzes/UrineStripAnalysis$Companion")]
 public sealed class UrineStripAnalysisCompanion {
-	public KSerializer serializer () => new ("io.jalralio.medkit.api.models.analyzes.UrineStripAnalysis");
+	public KSerializer serializer () => new ();
 }
 
 /// <summary>A peripheral that the kit does not drive itself, reported by type; a Kotlin data class.</summary>
