@@ -38,13 +38,9 @@ public sealed class Available {
 	public static readonly Available INSTANCE = new ();
 }
 
-/// <summary>A Kotlin data class: getReason is its property; equals and hashCode come from the record.</summary>
+/// <summary>A Kotlin data class: getReason is its property; the generic rule gives the rest.</summary>
 [JavaClass ("com/juul/kable/Bluetooth$Availability$Unavailable")]
-public sealed record Unavailable (JEnum Reason) {
-	public JEnum component1 () => Reason;
-	public Unavailable copy (JEnum reason) => new (reason);
-	public override string ToString () => $"Unavailable(reason={Reason})";
-}
+public sealed record Unavailable (JEnum Reason) : StandIn.Kotlin.IKotlinData;
 
 /// <summary>
 /// The Bluetooth base UUID 00000000-0000-1000-8000-00805F9B34FB; plus puts a 16- or 32-bit id in
