@@ -47,9 +47,7 @@ namespace StandIn.Android {
 	/// <summary>The Java side of a remote device: a peripheral of the simulated radio.</summary>
 	[JavaClass ("android/bluetooth/BluetoothDevice")]
 	public sealed class AndroidDevice (Peripheral peripheral) {
-		public Peripheral Peripheral => peripheral;
 		public string getAddress () => peripheral.Address;
 		public string? getName () => peripheral.Name;
-		public override string ToString () => peripheral.Address;
 	}
 }

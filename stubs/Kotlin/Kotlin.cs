@@ -76,14 +76,6 @@ namespace StandIn.Kotlin {
 		public override string ToString () => $"({First}, {Second})";
 	}
 
-	/// <summary>A Kotlin lambda made on the Java side.</summary>
-	[JavaClass ("kotlin/jvm/functions/Function1")]
-	public sealed class Fn (Func<object?[], object?> body) {
-		public object? invoke () => body ([]);
-		public object? invoke (object? p0) => body ([p0]);
-		public object? invoke (object? p0, object? p1) => body ([p0, p1]);
-	}
-
 	/// <summary>Calls a Kotlin function object from the Java side, a managed one through its connector.</summary>
 	public static class Functions {
 		public static object? Invoke (object? function, params object?[] args) => JavaVM.Call (function, "invoke", args);

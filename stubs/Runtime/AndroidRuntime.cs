@@ -16,7 +16,6 @@ namespace Android.Runtime {
 		public string? Connector { get; set; }
 		public string? InvokerTypeName { get; }
 		public bool DoNotGenerateAcw { get; set; }
-		public int ApiSince { get; set; }
 	}
 
 	[AttributeUsage (AttributeTargets.Parameter | AttributeTargets.ReturnValue | AttributeTargets.Property | AttributeTargets.Field)]

@@ -149,7 +149,6 @@ namespace Java.Interop {
 		public long InvokeNonvirtualInt64Method (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Value<long> (() => Nonvirtual (id, self, args));
 
 		public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Wrap (() => Virtual (id, self, args));
-		public void InvokeVirtualVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Wrap (() => Virtual (id, self, args));
 
 		public void InvokeAbstractVoidMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Wrap (() => Abstract (id, self, args));
 		public JniObjectReference InvokeAbstractObjectMethod (string id, IJavaPeerable self, JniArgumentValue* args) => JniPeerMembers.Wrap (() => Abstract (id, self, args));

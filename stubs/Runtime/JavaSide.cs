@@ -61,26 +61,19 @@ public sealed class JEnum {
 
 /// <summary>A Java throwable raised by Java-side code; <see cref="Chain"/> is its class and superclasses.</summary>
 public class JavaThrowable : Exception {
-	readonly string[]? chain;
+	readonly string[] chain;
 
 	public JavaThrowable (string? message, object? cause, params string[] chain) : base (message)
 	{
 		JavaMessage = message;
 		Cause = cause;
-		this.chain = chain.Length == 0 ? null : chain;
+		this.chain = chain;
 	}
 
 	public string? JavaMessage { get; }
 	public object? Cause { get; }
 
-	public IEnumerable<string> Chain => (chain ?? TypeChain ()).Append ("java/lang/Throwable");
-
-	IEnumerable<string> TypeChain ()
-	{
-		for (var t = GetType (); t != typeof (JavaThrowable); t = t.BaseType!)
-			if (t.GetCustomAttribute<JavaClassAttribute> (false) is { } j)
-				yield return j.Name;
-	}
+	public IEnumerable<string> Chain => chain.Append ("java/lang/Throwable");
 
 	public string? getMessage () => JavaMessage;
 	public object? getCause () => Cause;

@@ -491,9 +491,7 @@ public static class JavaVM {
 }
 
 /// <summary>A Java class object, as java.lang.Class.</summary>
-public sealed record JClass (string Name) {
-	public string getName () => Name.Replace ('/', '.');
-}
+public sealed record JClass (string Name);
 
 /// <summary>A Java method id, as JNI's GetMethodID returns.</summary>
 sealed record JMethodId (string Name, string Signature);

@@ -17,8 +17,6 @@ public sealed class PlatformConfig (JContext context) {
 public sealed class BluetoothManager (JContext context) {
 	readonly HashSet<string> models = new ();
 
-	public JContext getContext () => context;
-
 	public void Register (string model)
 	{
 		lock (models)
@@ -67,8 +65,6 @@ public sealed class MedKitConnector (BluetoothManager bluetoothManager) {
 	volatile bool scanning;
 	MedDevice? connection;
 	(CancellationTokenSource Stop, Thread Thread)? collector;
-
-	public BluetoothManager Manager => bluetoothManager;
 
 	static Radio Radio => Radio.Current;
 
