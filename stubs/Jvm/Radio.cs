@@ -22,6 +22,8 @@ public sealed class Radio {
 
 	public bool Available { get; set; } = true;
 	public bool Enabled { get; set; } = true;
+	/// <summary>Bluetooth is on: the phone has it and it is enabled.</summary>
+	public bool On => Available && Enabled;
 	public List<Peripheral> Peripherals { get; set; } = new ();
 
 	public Peripheral? Find (string? address) => Peripherals.FirstOrDefault (p => string.Equals (p.Address, address, StringComparison.OrdinalIgnoreCase));

@@ -29,7 +29,7 @@ public sealed class BluetoothUtils : IBluetoothUtils {
 	static Radio Radio => Radio.Current;
 
 	public bool isBluetoothAvailable () => Radio.Available;
-	public bool isBluetoothEnabled () => Radio.Available && Radio.Enabled;
+	public bool isBluetoothEnabled () => Radio.On;
 	public bool isDiscovering () => discovering;
 
 	public void toggleBluetooth ()

@@ -142,7 +142,7 @@ public sealed class MedKitConnector (BluetoothManager bluetoothManager) {
 	{
 		if (!MedKit.INSTANCE.isInitialized ())
 			throw Errors.State ("MedKit is not initialized");
-		if (!Radio.Available || !Radio.Enabled)
+		if (!Radio.On)
 			throw Errors.State ("Bluetooth is off");
 	}
 
