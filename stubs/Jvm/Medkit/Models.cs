@@ -62,7 +62,7 @@ public sealed record UrineStripAnalysis (long TimeUTC, long TimeLocalOffset, JEn
 	public override string toJson () => Json (KotlinData.Components (this).Prepend (KeyValuePair.Create ("type", (object?) Type)));
 
 	/// <summary>Reads the strip's fields of a stored reading (camelCase names, urinePh a number, the others text).</summary>
-	public static UrineStripAnalysis Of (Reading r)
+	public static new UrineStripAnalysis Of (Reading r)
 	{
 		string? Text (string name) => r.Fields.TryGetValue (name, out var v) && v.ValueKind != JsonValueKind.Null ? v.ToString () : null;
 		return new (Utc (r), Offset (r), FromDevice, Text ("urobilinogen"), Text ("bloodInUrine"), Text ("bilirubin"), Text ("ketoneBodies"),
